@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component; attaching it to an object adds no behaviour.
+/// </summary>
+public class J_EasyTouchTemplate : MonoBehaviour {
+}
