@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class CursorController : MonoBehaviour {
+	public Texture2D myCursor, nextpagecur, lastpagecur;
+	public int cursorWidth = 32, cursorHeight = 32;
+	Texture2D now;
 	public void Start () {
 		Screen.showCursor = false;
 		now = myCursor;		
