@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CursorController : MonoBehaviour {
+public class CursorController : MonoBehaviour {
 	public Texture2D myCursor, nextpagecur, lastpagecur;
 	public int cursorWidth = 32, cursorHeight = 32;
 	Texture2D now;
